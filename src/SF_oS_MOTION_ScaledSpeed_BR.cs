@@ -43,13 +43,13 @@ public class SF_oS_MOTION_ScaledSpeed_BR
 [__FieldAttribute((FieldType)9, 0, 0, 0L, false)]public bool setDiag2Byte;
 
 
-[__FieldAttribute((FieldType)15, 500L, 174L, 0L, false)]public SAFEDINT_TO_SAFEINT_INTERN SAFEDINT_TO_SAFEINT_INTE_1;
+[__FieldAttribute((FieldType)15, 500L, 174L, 0L, false)]public SAFEDINT_TO_SAFEINT_INTERN SAFEDINT_TO_SAFEINT_INTE_1 = new SAFEDINT_TO_SAFEINT_INTERN();
 
 
-[__FieldAttribute((FieldType)15, 500L, 198L, 0L, false)]public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_BasicOnlyS_1;
+[__FieldAttribute((FieldType)15, 500L, 198L, 0L, false)]public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_BasicOnlyS_1 = new SF_oS_PROFILE_BasicOnlyStat();
 
 
-[__FieldAttribute((FieldType)15, 500L, 193L, 0L, false)]public SF_oS_PROFILE_IN_2Byte SF_oS_PROFILE_IN_2Byte_1;
+[__FieldAttribute((FieldType)15, 500L, 193L, 0L, false)]public SF_oS_PROFILE_IN_2Byte SF_oS_PROFILE_IN_2Byte_1 = new SF_oS_PROFILE_IN_2Byte();
 
 
 [__FieldAttribute((FieldType)10, 0, 0, 0L, false)]public static bool __CONST_BOOL_0;
@@ -58,13 +58,13 @@ public class SF_oS_MOTION_ScaledSpeed_BR
 [__FieldAttribute((FieldType)10, 0, 0, 0L, false)]public static bool __CONST_SAFEBOOL_0;
 
 
-[__FieldAttribute((FieldType)10, 1, 0, 0L, false)]public static byte __CONST_SAFEBYTE_1;
+[__FieldAttribute((FieldType)10, 1, 0, 0L, false)]public static byte __CONST_SAFEBYTE_1 = 1;
 
 
-[__FieldAttribute((FieldType)10, 8, 0, 0L, false)]public static byte __CONST_SAFEBYTE_8;
+[__FieldAttribute((FieldType)10, 8, 0, 0L, false)]public static byte __CONST_SAFEBYTE_8 = 8;
 
 
-[__FieldAttribute((FieldType)10, -1, 0, 0L, false)]public static short __CONST_SAFEINT_MINUS_1;
+[__FieldAttribute((FieldType)10, -1, 0, 0L, false)]public static short __CONST_SAFEINT_MINUS_1 = -1;
 
 
 [__FieldAttribute((FieldType)10, 0, 0, 0L, false)]public static short __CONST_SAFEINT_0;
